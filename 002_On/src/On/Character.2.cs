@@ -128,7 +128,7 @@ namespace On
         /// Component is the base type, so any component on the liquid object fits this parameter.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetLiquidLevel(global::Character self, float level, LiquidType type, Component liquidObj);
+        public delegate void orig_SetLiquidLevel(global::Character self, float level, LiquidType type, global::UnityEngine.Component liquidObj);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_SetLookDir(global::Character self, Vector3 dir, float transitionTime);
@@ -162,7 +162,7 @@ namespace On
         /// passes a copy instead of forwarding the ref loses that assignment for its own caller.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetupContinuousEffect(global::Character self, Vector3 point, bool enabledEffect, EffectList effects, ref GameObject[] instances);
+        public delegate void orig_SetupContinuousEffect(global::Character self, Vector3 point, bool enabledEffect, global::EffectList effects, ref GameObject[] instances);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_SetupMaxHealth(global::Character self);

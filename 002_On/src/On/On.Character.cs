@@ -144,7 +144,7 @@ namespace On {
         /// </summary>
         /// <returns>A <see cref="global::ZDOID"/> instance.</returns>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate ZDOID hook_GetZDOID(orig_GetZDOID orig, global::Character self);
+        public delegate global::ZDOID hook_GetZDOID(orig_GetZDOID orig, global::Character self);
 
         /// <summary>
         /// Passes a reference to a <see cref="global::Character"/> instance.
@@ -868,7 +868,7 @@ namespace On {
         /// </summary>
         /// <remarks>Passes <paramref name="point"/> and <paramref name="enabledEffect"/> by value, passes <paramref name="instances"/> by reference.</remarks>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_SetupContinuousEffect(orig_SetupContinuousEffect orig, global::Character self, Vector3 point, bool enabledEffect, EffectList effects, ref GameObject[] instances);
+        public delegate void hook_SetupContinuousEffect(orig_SetupContinuousEffect orig, global::Character self, Vector3 point, bool enabledEffect, global::EffectList effects, ref GameObject[] instances);
 
         /// <summary>
         /// Passes a reference to a <see cref="global::Character"/> instance.

@@ -10,44 +10,100 @@ namespace On {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateEmote(orig_UpdateEmote orig, global::Player self);
+        public static event hook_UpdateEmote UpdateEmote {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateEmote>(typeof(global::Player).GetMethod("UpdateEmote", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateEmote>(typeof(global::Player).GetMethod("UpdateEmote", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+        }
         /// <summary>
         /// The dt argument must be passed through to orig unchanged unless the handler deliberately
         /// means to speed up or slow down the effect.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateEnvStatusEffects(orig_UpdateEnvStatusEffects orig, global::Player self, float dt);
+        public static event hook_UpdateEnvStatusEffects UpdateEnvStatusEffects {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateEnvStatusEffects>(typeof(global::Player).GetMethod("UpdateEnvStatusEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateEnvStatusEffects>(typeof(global::Player).GetMethod("UpdateEnvStatusEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+        }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateEvents(orig_UpdateEvents orig, global::Player self);
+        public static event hook_UpdateEvents UpdateEvents {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateEvents>(typeof(global::Player).GetMethod("UpdateEvents", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateEvents>(typeof(global::Player).GetMethod("UpdateEvents", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+        }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateEyeRotation(orig_UpdateEyeRotation orig, global::Player self);
+        public static event hook_UpdateEyeRotation UpdateEyeRotation {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateEyeRotation>(typeof(global::Player).GetMethod("UpdateEyeRotation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateEyeRotation>(typeof(global::Player).GetMethod("UpdateEyeRotation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+        }
         /// <summary>
         /// forceUpdate is passed to orig as given. Changing it alters whether the original routine
         /// runs its update on this call.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateFood(orig_UpdateFood orig, global::Player self, float dt, bool forceUpdate);
+        public static event hook_UpdateFood UpdateFood {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateFood>(typeof(global::Player).GetMethod("UpdateFood", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(bool) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateFood>(typeof(global::Player).GetMethod("UpdateFood", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(bool) }, null), value);
+        }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateGuardianPower(orig_UpdateGuardianPower orig, global::Player self, float dt);
+        public static event hook_UpdateGuardianPower UpdateGuardianPower {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateGuardianPower>(typeof(global::Player).GetMethod("UpdateGuardianPower", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateGuardianPower>(typeof(global::Player).GetMethod("UpdateGuardianPower", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+        }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateHomeItemModifier(orig_UpdateHomeItemModifier orig, global::Player self);
+        public static event hook_UpdateHomeItemModifier UpdateHomeItemModifier {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateHomeItemModifier>(typeof(global::Player).GetMethod("UpdateHomeItemModifier", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateHomeItemModifier>(typeof(global::Player).GetMethod("UpdateHomeItemModifier", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+        }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateHover(orig_UpdateHover orig, global::Player self);
+        public static event hook_UpdateHover UpdateHover {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateHover>(typeof(global::Player).GetMethod("UpdateHover", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateHover>(typeof(global::Player).GetMethod("UpdateHover", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+        }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateKnownRecipesList(orig_UpdateKnownRecipesList orig, global::Player self);
+        public static event hook_UpdateKnownRecipesList UpdateKnownRecipesList {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateKnownRecipesList>(typeof(global::Player).GetMethod("UpdateKnownRecipesList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateKnownRecipesList>(typeof(global::Player).GetMethod("UpdateKnownRecipesList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+        }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateMovementModifier(orig_UpdateMovementModifier orig, global::Player self);
+        public static event hook_UpdateMovementModifier UpdateMovementModifier {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateMovementModifier>(typeof(global::Player).GetMethod("UpdateMovementModifier", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateMovementModifier>(typeof(global::Player).GetMethod("UpdateMovementModifier", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+        }
         /// <summary>
         /// takeInput and dt reach orig in that order. Both are value types, so changes a handler
         /// makes to them affect only what orig receives.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdatePlacement(orig_UpdatePlacement orig, global::Player self, bool takeInput, float dt);
+        public static event hook_UpdatePlacement UpdatePlacement {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdatePlacement>(typeof(global::Player).GetMethod("UpdatePlacement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(float) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdatePlacement>(typeof(global::Player).GetMethod("UpdatePlacement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(float) }, null), value);
+        }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdatePlacementGhost(orig_UpdatePlacementGhost orig, global::Player self, bool flashGuardStone);
+        public static event hook_UpdatePlacementGhost UpdatePlacementGhost {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdatePlacementGhost>(typeof(global::Player).GetMethod("UpdatePlacementGhost", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdatePlacementGhost>(typeof(global::Player).GetMethod("UpdatePlacementGhost", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+        }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateStations(orig_UpdateStations orig, global::Player self, float dt);
+        public static event hook_UpdateStations UpdateStations {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateStations>(typeof(global::Player).GetMethod("UpdateStations", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateStations>(typeof(global::Player).GetMethod("UpdateStations", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+        }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateStats(orig_UpdateStats orig, global::Player self);
+        public static event hook_UpdateStats UpdateStats {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateStats>(typeof(global::Player).GetMethod("UpdateStats", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateStats>(typeof(global::Player).GetMethod("UpdateStats", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+        }
         /// <summary>
         /// The _float suffix separates this overload from the parameterless UpdateStats above. Each
         /// overload needs its own delegate name, because the parameter lists differ while the
@@ -55,34 +111,70 @@ namespace On {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateStats_float(orig_UpdateStats_float orig, global::Player self, float dt);
+        public static event hook_UpdateStats_float UpdateStats_float {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateStats_float>(typeof(global::Player).GetMethod("UpdateStats", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateStats_float>(typeof(global::Player).GetMethod("UpdateStats", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+        }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateStealth(orig_UpdateStealth orig, global::Player self, float dt);
+        public static event hook_UpdateStealth UpdateStealth {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateStealth>(typeof(global::Player).GetMethod("UpdateStealth", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateStealth>(typeof(global::Player).GetMethod("UpdateStealth", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+        }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateTargeted(orig_UpdateTargeted orig, global::Player self, float dt);
+        public static event hook_UpdateTargeted UpdateTargeted {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateTargeted>(typeof(global::Player).GetMethod("UpdateTargeted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateTargeted>(typeof(global::Player).GetMethod("UpdateTargeted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+        }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateTeleport(orig_UpdateTeleport orig, global::Player self, float dt);
+        public static event hook_UpdateTeleport UpdateTeleport {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateTeleport>(typeof(global::Player).GetMethod("UpdateTeleport", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateTeleport>(typeof(global::Player).GetMethod("UpdateTeleport", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+        }
         /// <summary>
         /// weapon is a reference to the item data. Changes the handler makes to its members before
         /// calling orig are seen by orig too.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateWeaponLoading(orig_UpdateWeaponLoading orig, global::Player self, global::ItemDrop.ItemData weapon, float dt);
+        public static event hook_UpdateWeaponLoading UpdateWeaponLoading {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateWeaponLoading>(typeof(global::Player).GetMethod("UpdateWeaponLoading", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ItemDrop.ItemData), typeof(float) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateWeaponLoading>(typeof(global::Player).GetMethod("UpdateWeaponLoading", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ItemDrop.ItemData), typeof(float) }, null), value);
+        }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateWearNTearHover(orig_UpdateWearNTearHover orig, global::Player self);
+        public static event hook_UpdateWearNTearHover UpdateWearNTearHover {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateWearNTearHover>(typeof(global::Player).GetMethod("UpdateWearNTearHover", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateWearNTearHover>(typeof(global::Player).GetMethod("UpdateWearNTearHover", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+        }
         /// <summary>
         /// v is the amount handed to the original routine. A handler that rewrites it before
         /// calling orig changes how much is consumed.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UseEitr(orig_UseEitr orig, global::Player self, float v);
+        public static event hook_UseEitr UseEitr {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UseEitr>(typeof(global::Player).GetMethod("UseEitr", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UseEitr>(typeof(global::Player).GetMethod("UseEitr", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+        }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UseHotbarItem(orig_UseHotbarItem orig, global::Player self, int index);
+        public static event hook_UseHotbarItem UseHotbarItem {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UseHotbarItem>(typeof(global::Player).GetMethod("UseHotbarItem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UseHotbarItem>(typeof(global::Player).GetMethod("UseHotbarItem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+        }
         /// <summary>
         /// isBaseUsage travels alongside the amount, so a wrapper that rescales v should still
         /// forward the flag unchanged.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UseStamina(orig_UseStamina orig, global::Player self, float v, bool isBaseUsage);
+        public static event hook_UseStamina UseStamina {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UseStamina>(typeof(global::Player).GetMethod("UseStamina", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(bool) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UseStamina>(typeof(global::Player).GetMethod("UseStamina", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(bool) }, null), value);
+        }
         /// <summary>
         /// The static constructor has no instance, so neither this hook nor orig_cctor takes a self
         /// argument.
@@ -95,6 +187,10 @@ namespace On {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Player self);
+        public static event hook_ctor ctor {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Player).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Player).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+        }
         /// <summary>
         /// orig_ delegates mirror the original signatures with self as the first parameter.
         /// Invoking one runs the original body, or the next hook in the chain if several are

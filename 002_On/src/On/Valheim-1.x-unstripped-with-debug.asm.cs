@@ -312,7 +312,7 @@ public static class Terminal
           {
             typeof (string),
             typeof (string),
-            typeof (Talker.Type),
+            typeof (global::Talker.Type),
             typeof (bool)
           }, (ParameterModifier[]) null)),
         ((Delegate) value));
@@ -325,7 +325,7 @@ public static class Terminal
           {
             typeof (string),
             typeof (string),
-            typeof (Talker.Type),
+            typeof (global::Talker.Type),
             typeof (bool)
           }, (ParameterModifier[]) null)),
         ((Delegate) value));
@@ -1942,7 +1942,7 @@ public static class Terminal
     global::Terminal self,
     string user,
     string text,
-    Talker.Type type,
+    global::Talker.Type type,
     bool timestamp);
 
   [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1951,7 +1951,7 @@ public static class Terminal
     global::Terminal self,
     string user,
     string text,
-    Talker.Type type,
+    global::Talker.Type type,
     bool timestamp);
 
   [EditorBrowsable(EditorBrowsableState.Never)]

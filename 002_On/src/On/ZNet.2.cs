@@ -161,7 +161,7 @@ public static partial class ZNet
     public delegate Int64 orig_GetUID();
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate World orig_GetWorldIfIsHost();
+    public delegate global::World orig_GetWorldIfIsHost();
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate String orig_GetWorldName(global::ZNet self);
@@ -280,7 +280,7 @@ public static partial class ZNet
     public delegate void orig_RPC_Ban(global::ZNet self, ZRpc rpc, string user);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_RPC_CharacterID(global::ZNet self, ZRpc rpc, ZDOID characterID);
+    public delegate void orig_RPC_CharacterID(global::ZNet self, ZRpc rpc, global::ZDOID characterID);
 
     /// <summary>
     /// The salt arrives together with needPassword in the handshake, so a hook sees both before
@@ -391,7 +391,7 @@ public static partial class ZNet
     public delegate string orig_ServerPasswordSalt();
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_SetCharacterID(global::ZNet self, ZDOID id);
+    public delegate void orig_SetCharacterID(global::ZNet self, global::ZDOID id);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_SetExternalError(global::ZNet.ConnectionStatus error);
@@ -410,7 +410,7 @@ public static partial class ZNet
     /// hook can inspect or replace any of them before calling orig.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_SetServer(bool server, bool openServer, bool publicServer, string serverName, string password, World world);
+    public delegate void orig_SetServer(bool server, bool openServer, bool publicServer, string serverName, string password, global::World world);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_SetServerHost_string(string remotePlayerId);
@@ -481,6 +481,18 @@ public static partial class ZNet
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::ZNet self);
 
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate string orig_DownloadString(string downloadUrl, int timeoutMS);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_RetryRegisterAfterDelay(global::ZNet self, float delay);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate IEnumerator orig_DelayThenRegisterCoroutine(global::ZNet self, float delay);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate string orig_GetBackupPath(string filePath, DateTime now);
+
     /// <summary>
     /// A hook_ delegate takes the matching orig_ delegate first, then the same arguments as the
     /// original. The hook decides whether and when to call orig. Calling orig runs the original
@@ -495,7 +507,7 @@ public static partial class ZNet
     /// orig_SetServer.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_SetServer(orig_SetServer orig, bool server, bool openServer, bool publicServer, string serverName, string password, World world);
+    public delegate void hook_SetServer(orig_SetServer orig, bool server, bool openServer, bool publicServer, string serverName, string password, global::World world);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_SetServerHost_string(orig_SetServerHost_string orig, string remotePlayerId);

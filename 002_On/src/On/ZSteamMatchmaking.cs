@@ -35,27 +35,27 @@ namespace On
         /// <para>Delegate type for the orig method of <see cref="M:ZSteamMatchmaking.CheckIfOnline" />.</para>
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_CheckIfOnline(global::ZSteamMatchmaking self, ServerJoinData dataToMatchAgainst, ref ServerStatus status);
+        public delegate bool orig_CheckIfOnline(global::ZSteamMatchmaking self, global::ServerJoinData dataToMatchAgainst, ref global::ServerStatus status);
 
         /// <summary>
         /// <para>Delegate type for the detour of <see cref="M:ZSteamMatchmaking.CheckIfOnline" />.</para>
         /// </summary>
         /// <param name="orig">Reference to invoke the original method.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_CheckIfOnline(orig_CheckIfOnline orig, global::ZSteamMatchmaking self, ServerJoinData dataToMatchAgainst, ref ServerStatus status);
+        public delegate bool hook_CheckIfOnline(orig_CheckIfOnline orig, global::ZSteamMatchmaking self, global::ServerJoinData dataToMatchAgainst, ref global::ServerStatus status);
 
         /// <summary>
         /// <para>Delegate type for the orig method of <see cref="M:ZSteamMatchmaking.FilterServers" />.</para>
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_FilterServers(global::ZSteamMatchmaking self, List<ServerStatus> input, List<ServerStatus> allServers);
+        public delegate void orig_FilterServers(global::ZSteamMatchmaking self, List<global::ServerStatus> input, List<global::ServerStatus> allServers);
 
         /// <summary>
         /// <para>Delegate type for the detour of <see cref="M:ZSteamMatchmaking.FilterServers" />.</para>
         /// </summary>
         /// <param name="orig">Reference to invoke the original method.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_FilterServers(orig_FilterServers orig, global::ZSteamMatchmaking self, List<ServerStatus> input, List<ServerStatus> allServers);
+        public delegate void hook_FilterServers(orig_FilterServers orig, global::ZSteamMatchmaking self, List<global::ServerStatus> input, List<global::ServerStatus> allServers);
 
         /// <summary>
         /// <para>Delegate type for the orig method of <see cref="M:ZSteamMatchmaking.FindIP" />.</para>
@@ -74,27 +74,27 @@ namespace On
         /// <para>Delegate type for the orig method of <see cref="M:ZSteamMatchmaking.GetJoinHost" />.</para>
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_GetJoinHost(global::ZSteamMatchmaking self, out ServerJoinData joinData);
+        public delegate bool orig_GetJoinHost(global::ZSteamMatchmaking self, out global::ServerJoinData joinData);
 
         /// <summary>
         /// <para>Delegate type for the detour of <see cref="M:ZSteamMatchmaking.GetJoinHost" />.</para>
         /// </summary>
         /// <param name="orig">Reference to invoke the original method.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_GetJoinHost(orig_GetJoinHost orig, global::ZSteamMatchmaking self, out ServerJoinData joinData);
+        public delegate bool hook_GetJoinHost(orig_GetJoinHost orig, global::ZSteamMatchmaking self, out global::ServerJoinData joinData);
 
         /// <summary>
         /// <para>Delegate type for the orig method of <see cref="M:ZSteamMatchmaking.GetLobbyServerData" />.</para>
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ServerStatus orig_GetLobbyServerData(global::ZSteamMatchmaking self, CSteamID lobbyID);
+        public delegate global::ServerStatus orig_GetLobbyServerData(global::ZSteamMatchmaking self, CSteamID lobbyID);
 
         /// <summary>
         /// <para>Delegate type for the detour of <see cref="M:ZSteamMatchmaking.GetLobbyServerData" />.</para>
         /// </summary>
         /// <param name="orig">Reference to invoke the original method.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ServerStatus hook_GetLobbyServerData(orig_GetLobbyServerData orig, global::ZSteamMatchmaking self, CSteamID lobbyID);
+        public delegate global::ServerStatus hook_GetLobbyServerData(orig_GetLobbyServerData orig, global::ZSteamMatchmaking self, CSteamID lobbyID);
 
         /// <summary>
         /// <para>Delegate type for the orig method of <see cref="M:ZSteamMatchmaking.GetServerListRevision" />.</para>
@@ -113,14 +113,14 @@ namespace On
         /// <para>Delegate type for the orig method of <see cref="M:ZSteamMatchmaking.GetServers" />.</para>
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_GetServers(global::ZSteamMatchmaking self, List<ServerStatus> allServers);
+        public delegate void orig_GetServers(global::ZSteamMatchmaking self, List<global::ServerStatus> allServers);
 
         /// <summary>
         /// <para>Delegate type for the detour of <see cref="M:ZSteamMatchmaking.GetServers" />.</para>
         /// </summary>
         /// <param name="orig">Reference to invoke the original method.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_GetServers(orig_GetServers orig, global::ZSteamMatchmaking self, List<ServerStatus> allServers);
+        public delegate void hook_GetServers(orig_GetServers orig, global::ZSteamMatchmaking self, List<global::ServerStatus> allServers);
 
         /// <summary>
         /// <para>Delegate type for the orig method of <see cref="M:ZSteamMatchmaking.GetTotalNrOfServers" />.</para>
@@ -1077,11 +1077,11 @@ namespace On
                 // The second parameter is looked up as a by-ref type, so the lookup matches only a
                 // signature taking ServerStatus by ref; a handler that changes status changes what
                 // the caller sees.
-                HookEndpointManager.Add<hook_CheckIfOnline>((global::System.Reflection.MethodBase)typeof(global::ZSteamMatchmaking).GetMethod("CheckIfOnline", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(ServerJoinData), typeof(ServerStatus).MakeByRefType() }, null), value);
+                HookEndpointManager.Add<hook_CheckIfOnline>((global::System.Reflection.MethodBase)typeof(global::ZSteamMatchmaking).GetMethod("CheckIfOnline", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ServerJoinData), typeof(global::ServerStatus).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_CheckIfOnline>((global::System.Reflection.MethodBase)typeof(global::ZSteamMatchmaking).GetMethod("CheckIfOnline", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(ServerJoinData), typeof(ServerStatus).MakeByRefType() }, null), value);
+                HookEndpointManager.Remove<hook_CheckIfOnline>((global::System.Reflection.MethodBase)typeof(global::ZSteamMatchmaking).GetMethod("CheckIfOnline", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ServerJoinData), typeof(global::ServerStatus).MakeByRefType() }, null), value);
             }
         }
         public static event hook_FilterServers FilterServers
@@ -1091,11 +1091,11 @@ namespace On
                 // Both parameters are List<ServerStatus>, so the lookup matches by count and order
                 // only; a handler must keep input and allServers in the order the hook delegate
                 // gives them.
-                HookEndpointManager.Add<hook_FilterServers>((global::System.Reflection.MethodBase)typeof(global::ZSteamMatchmaking).GetMethod("FilterServers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(List<ServerStatus>), typeof(List<ServerStatus>) }, null), value);
+                HookEndpointManager.Add<hook_FilterServers>((global::System.Reflection.MethodBase)typeof(global::ZSteamMatchmaking).GetMethod("FilterServers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(List<global::ServerStatus>), typeof(List<global::ServerStatus>) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_FilterServers>((global::System.Reflection.MethodBase)typeof(global::ZSteamMatchmaking).GetMethod("FilterServers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(List<ServerStatus>), typeof(List<ServerStatus>) }, null), value);
+                HookEndpointManager.Remove<hook_FilterServers>((global::System.Reflection.MethodBase)typeof(global::ZSteamMatchmaking).GetMethod("FilterServers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(List<global::ServerStatus>), typeof(List<global::ServerStatus>) }, null), value);
             }
         }
         public static event hook_FindIP FindIP
@@ -1116,11 +1116,11 @@ namespace On
                 // The out parameter is matched with MakeByRefType, since reflection treats out as
                 // by-ref; a handler that returns without calling orig must still assign joinData
                 // itself.
-                HookEndpointManager.Add<hook_GetJoinHost>((global::System.Reflection.MethodBase)typeof(global::ZSteamMatchmaking).GetMethod("GetJoinHost", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(ServerJoinData).MakeByRefType() }, null), value);
+                HookEndpointManager.Add<hook_GetJoinHost>((global::System.Reflection.MethodBase)typeof(global::ZSteamMatchmaking).GetMethod("GetJoinHost", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ServerJoinData).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetJoinHost>((global::System.Reflection.MethodBase)typeof(global::ZSteamMatchmaking).GetMethod("GetJoinHost", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(ServerJoinData).MakeByRefType() }, null), value);
+                HookEndpointManager.Remove<hook_GetJoinHost>((global::System.Reflection.MethodBase)typeof(global::ZSteamMatchmaking).GetMethod("GetJoinHost", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ServerJoinData).MakeByRefType() }, null), value);
             }
         }
         public static event hook_GetLobbyServerData GetLobbyServerData
@@ -1149,11 +1149,11 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_GetServers>((global::System.Reflection.MethodBase)typeof(global::ZSteamMatchmaking).GetMethod("GetServers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(List<ServerStatus>) }, null), value);
+                HookEndpointManager.Add<hook_GetServers>((global::System.Reflection.MethodBase)typeof(global::ZSteamMatchmaking).GetMethod("GetServers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(List<global::ServerStatus>) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetServers>((global::System.Reflection.MethodBase)typeof(global::ZSteamMatchmaking).GetMethod("GetServers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(List<ServerStatus>) }, null), value);
+                HookEndpointManager.Remove<hook_GetServers>((global::System.Reflection.MethodBase)typeof(global::ZSteamMatchmaking).GetMethod("GetServers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(List<global::ServerStatus>) }, null), value);
             }
         }
         public static event hook_GetTotalNrOfServers GetTotalNrOfServers

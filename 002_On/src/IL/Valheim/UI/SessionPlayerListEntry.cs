@@ -265,13 +265,13 @@ namespace IL.Valheim.UI
         {
             add
             {
-                // The type argument here is fd, paired with the literal method name above. The two
+                // The type argument here is hook_OnKickCallback, paired with the literal method name above. The two
                 // must keep referring to the same target.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Valheim.UI.SessionPlayerListEntry.fd>(typeof(global::Valheim.UI.SessionPlayerListEntry).GetMethod("<OnKick>b__92_0", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Valheim.UI.SessionPlayerListEntry.hook_OnKickCallback>(typeof(global::Valheim.UI.SessionPlayerListEntry).GetMethod("<OnKick>b__92_0", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Valheim.UI.SessionPlayerListEntry.fd>(typeof(global::Valheim.UI.SessionPlayerListEntry).GetMethod("<OnKick>b__92_0", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Valheim.UI.SessionPlayerListEntry.hook_OnKickCallback>(typeof(global::Valheim.UI.SessionPlayerListEntry).GetMethod("<OnKick>b__92_0", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
     }

@@ -41,6 +41,65 @@ namespace On.Fenronix.UI {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Fishlabs.UI.RadialMenuElement self);
     }
+
+    /// <summary>
+    /// Delegate pairs for RadialLayout, the types that IL.Fenronix.UI.RadialLayout keys its
+    /// manipulators on. Only the orig_/hook_ pairs are declared here.
+    /// </summary>
+    public static class RadialLayout {
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnValueChanged(global::Fishlabs.UI.RadialLayout self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnValueChanged(orig_OnValueChanged orig, global::Fishlabs.UI.RadialLayout self);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnEnable(global::Fishlabs.UI.RadialLayout self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnEnable(orig_OnEnable orig, global::Fishlabs.UI.RadialLayout self);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetLayoutHorizontal(global::Fishlabs.UI.RadialLayout self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetLayoutHorizontal(orig_SetLayoutHorizontal orig, global::Fishlabs.UI.RadialLayout self);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetLayoutVertical(global::Fishlabs.UI.RadialLayout self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetLayoutVertical(orig_SetLayoutVertical orig, global::Fishlabs.UI.RadialLayout self);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_CalculateLayoutInputVertical(global::Fishlabs.UI.RadialLayout self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CalculateLayoutInputVertical(orig_CalculateLayoutInputVertical orig, global::Fishlabs.UI.RadialLayout self);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_CalculateLayoutInputHorizontal(global::Fishlabs.UI.RadialLayout self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CalculateLayoutInputHorizontal(orig_CalculateLayoutInputHorizontal orig, global::Fishlabs.UI.RadialLayout self);
+
+        // Return type not stated by the IL side; void until it is known.
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_CalculateRadial(global::Fishlabs.UI.RadialLayout self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CalculateRadial(orig_CalculateRadial orig, global::Fishlabs.UI.RadialLayout self);
+
+        // Return type not stated by the IL side; void until it is known.
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetChildElements(global::Fishlabs.UI.RadialLayout self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetChildElements(orig_GetChildElements orig, global::Fishlabs.UI.RadialLayout self);
+
+        // Return type not stated by the IL side; void until it is known.
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetDrivenTransformProperties(global::Fishlabs.UI.RadialLayout self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetDrivenTransformProperties(orig_GetDrivenTransformProperties orig, global::Fishlabs.UI.RadialLayout self);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::Fishlabs.UI.RadialLayout self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::Fishlabs.UI.RadialLayout self);
+    }
 }
 
 namespace IL.Fenronix.UI {

@@ -33,7 +33,7 @@ namespace Hooks.Tests
             foreach (var ev in Events())
             {
                 count++;
-                if (OnDelegateType(ev)) continue; // implemented by the runtime: no body to detour (README)
+                if (OnDelegateType(ev) || ev.Name == "cctor") continue; // can't attach (README)
                 try { Check(ev); }
                 catch (Exception e)
                 {

@@ -5547,7 +5547,7 @@ public class ZPlayFabMatchmaking
     public static void ForwardProgress() { }
     [MethodImpl(MethodImplOptions.NoInlining)]
     public ZPlayFabMatchmaking() { }
-    public class State
+    public enum State
     {
     }
     private int ordinal55; // fills a member ordinal: see RefreshLobby

@@ -293,15 +293,25 @@ namespace MonoMod.RuntimeDetour.HookGen
                 Type actual = ps[i].ParameterType;
                 bool ok = !method.IsStatic && i == 0
                     ? (actual.IsByRef ? actual.GetElementType() : actual).IsAssignableFrom(method.DeclaringType)
-                    : actual == expected[i];
+                    : Fits(actual, expected[i]);
                 if (!ok)
                     Fail(method, $"the {what}'s parameter '{ps[i].Name}' is {Name(actual)}, but the member's is {Name(expected[i])}.");
             }
 
             Type returns = method is MethodInfo mi ? mi.ReturnType : typeof(void);
-            if (invoke.ReturnType != returns)
+            if (!Fits(invoke.ReturnType, returns))
                 Fail(method, $"the {what} returns {Name(invoke.ReturnType)}, but the member returns {Name(returns)}.");
         }
+
+        /// <summary>A delegate's type fits the member's where they are equal, or where the delegate
+        /// names a type that the game keeps private by what stands for it: a base type (object,
+        /// ValueType, MulticastDelegate) or an enum's underlying type.</summary>
+        static bool Fits(Type actual, Type member) =>
+            actual == member
+            || actual.IsByRef && member.IsByRef && Fits(actual.GetElementType(), member.GetElementType())
+            || !actual.IsByRef && !member.IsByRef && (member.IsEnum
+                ? actual == Enum.GetUnderlyingType(member)
+                : actual != typeof(void) && !actual.IsValueType && actual.IsAssignableFrom(member));
 
         static void Fail(MethodBase method, string why) =>
             throw new ArgumentException($"Cannot hook {Describe(method)}: {why}", "hookDelegate");

@@ -318,6 +318,9 @@ namespace Gen
                 var pn = o?.Name ?? "p" + i;
                 if (SyntaxFacts.GetKeywordKind(pn) != SyntaxKind.None) pn = "@" + pn;
                 m.Params.Add((types[i].Item1.ToDisplayString(Fq), kind, pn));
+                // the hook files stand an int for a private enum, ValueType for a private struct
+                if (o != null && Of(types[i].Item1) is { } pt && !SymbolEqualityComparer.Default.Equals(o.Type, types[i].Item1))
+                    pt.Kind = o.Type.SpecialType == SpecialType.System_Int32 ? "enum" : o.Type.SpecialType == SpecialType.System_ValueType ? "struct" : pt.Kind;
             }
             if (op != null && op.Count != types.Count) Console.WriteLine($"ARITY {where}: lookup {types.Count} vs delegate {op.Count} for {node.FullName}.{m.Name}");
             if (origInvoke == null) Console.WriteLine($"NOHOOK {where}: {node.FullName}.{m.Name} ({hook})");
@@ -466,7 +469,7 @@ namespace Gen
             while (pi < plain.Count) order.Add(plain[pi++]);
             foreach (var text in order)
             {
-                if (text.StartsWith("public") && !text.StartsWith("public class") && !text.StartsWith("public struct") && !text.StartsWith("public delegate") || text.StartsWith("private void"))
+                if (text.StartsWith("public") && !text.StartsWith("public class") && !text.StartsWith("public struct") && !text.StartsWith("public enum") && !text.StartsWith("public delegate") || text.StartsWith("private void"))
                     sb.Append(ind).Append("    [MethodImpl(MethodImplOptions.NoInlining)]\n");
                 foreach (var line in text.Replace("{0}", "").Split('\n')) sb.Append(ind).Append("    ").Append(line).Append('\n');
             }

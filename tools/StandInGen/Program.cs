@@ -123,6 +123,7 @@ for (int round = 0; round < 5; round++)
     }
 }
 // 4. Write, then report what still fails in the hook files
+Console.WriteLine("hook types: " + model.HookSigs.Count);
 if (mode == "write") model.Write(Path.Combine(root, "stubs/Game"));
 var comp2 = Compile(true);
 var errs = comp2.GetDiagnostics().Where(d => d.Severity == DiagnosticSeverity.Error).ToList();
@@ -201,6 +202,7 @@ namespace Gen
             public Dictionary<ITypeParameterSymbol, ITypeSymbol> TypeArgs = new(SymbolEqualityComparer.Default);
         }
         public List<SyntaxTree> Trees;
+        public Dictionary<string, (string Key, string Where)> HookSigs = new();
 
         static ExpressionSyntax Strip(ExpressionSyntax e)
         {
@@ -332,6 +334,13 @@ namespace Gen
             }
             if (origInvoke != null && !m.Ctor) m.Ret = origInvoke.ReturnType.ToDisplayString(Fq);
             m.Where = where;
+            var hk = hook?.ToDisplayString() ?? "?";
+            var hn = hook?.Name ?? "";
+            if (hn.StartsWith("hook_") && !m.Name.StartsWith("<") && !(m.Ctor ? hn.StartsWith("hook_ctor") : hn.Substring(5) == m.Name || hn.Substring(5).StartsWith(m.Name + "_")))
+                Console.WriteLine($"NAME {where}: {hk} looks up {node.FullName}.{m.Name}");
+            var key = node.FullName + "." + m.Sig;
+            if (HookSigs.TryGetValue(hk, out var was) && was.Key != key) Console.WriteLine($"HOOKSIG {where}: {hk} looks up {key}, but {was.Where} looks up {was.Key}");
+            else HookSigs[hk] = (key, where);
             var prev = node.Members.FirstOrDefault(x => x.Sig == m.Sig);
             if (prev == null) node.Members.Add(m);
             else if (!m.Ctor && prev.Ret != m.Ret) Console.WriteLine($"RET {where}: {node.FullName}.{m.Sig} {m.Ret} vs {prev.Ret} at {prev.Where}");

@@ -7,8 +7,8 @@ using System.Reflection;
 using System.Text;
 using System.Xml.Linq;
 
-var root = args.Length > 0 ? args[0] : "/work/main";
-var mode = args.Length > 1 ? args[1] : "write";
+var root = args.Length > 0 ? args[0] : ".";
+var mode = args.Length > 1 ? args[1] : "write"; // "dry": report only
 var files = XDocument.Load(Path.Combine(root, "Hooks.csproj")).Descendants("Compile")
     .Select(e => (string)e.Attribute("Include")).ToList();
 var po = new CSharpParseOptions(LanguageVersion.Latest);

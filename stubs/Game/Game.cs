@@ -2322,30 +2322,7 @@ public class MeleeWeaponTrail
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Point() { }
     }
-    private int ordinal5; // fills a member ordinal: see RemoveOldPoints
-    private int ordinal6; // fills a member ordinal: see RemoveOldPoints
-    private int ordinal7; // fills a member ordinal: see RemoveOldPoints
-    private int ordinal8; // fills a member ordinal: see RemoveOldPoints
-    private int ordinal9; // fills a member ordinal: see RemoveOldPoints
-    private int ordinal10; // fills a member ordinal: see RemoveOldPoints
-    private int ordinal11; // fills a member ordinal: see RemoveOldPoints
-    private int ordinal12; // fills a member ordinal: see RemoveOldPoints
-    private int ordinal13; // fills a member ordinal: see RemoveOldPoints
-    private int ordinal14; // fills a member ordinal: see RemoveOldPoints
-    private int ordinal15; // fills a member ordinal: see RemoveOldPoints
-    private int ordinal16; // fills a member ordinal: see RemoveOldPoints
-    private int ordinal17; // fills a member ordinal: see RemoveOldPoints
-    private int ordinal18; // fills a member ordinal: see RemoveOldPoints
-    private int ordinal19; // fills a member ordinal: see RemoveOldPoints
-    private int ordinal20; // fills a member ordinal: see RemoveOldPoints
-    private int ordinal21; // fills a member ordinal: see RemoveOldPoints
-    private int ordinal22; // fills a member ordinal: see RemoveOldPoints
-    private int ordinal23; // fills a member ordinal: see RemoveOldPoints
-    private int ordinal24; // fills a member ordinal: see RemoveOldPoints
-    private int ordinal25; // fills a member ordinal: see RemoveOldPoints
-    private int ordinal26; // fills a member ordinal: see RemoveOldPoints
-    private int ordinal27; // fills a member ordinal: see RemoveOldPoints
-    private int ordinal28; // fills a member ordinal: see RemoveOldPoints
+    private int ordinal5, ordinal6, ordinal7, ordinal8, ordinal9, ordinal10, ordinal11, ordinal12, ordinal13, ordinal14, ordinal15, ordinal16, ordinal17, ordinal18, ordinal19, ordinal20, ordinal21, ordinal22, ordinal23, ordinal24, ordinal25, ordinal26, ordinal27, ordinal28; // fills member ordinals: see RemoveOldPoints
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void RemoveOldPoints(global::System.Collections.Generic.List<global::MeleeWeaponTrail.Point> pointList) { System.Func<global::MeleeWeaponTrail.Point, bool> lambda0 = (p) => { _ = this; return default; }; }
 }
@@ -2505,35 +2482,10 @@ public class PlayFabManager
     public void Update() { }
     [MethodImpl(MethodImplOptions.NoInlining)]
     public PlayFabManager() { }
-    private int ordinal11; // fills a member ordinal: see OnLoginSuccess
-    private int ordinal12; // fills a member ordinal: see OnLoginSuccess
-    private int ordinal13; // fills a member ordinal: see OnLoginSuccess
-    private int ordinal14; // fills a member ordinal: see OnLoginSuccess
-    private int ordinal15; // fills a member ordinal: see OnLoginSuccess
-    private int ordinal16; // fills a member ordinal: see OnLoginSuccess
-    private int ordinal17; // fills a member ordinal: see OnLoginSuccess
-    private int ordinal18; // fills a member ordinal: see OnLoginSuccess
-    private int ordinal19; // fills a member ordinal: see OnLoginSuccess
-    private int ordinal20; // fills a member ordinal: see OnLoginSuccess
-    private int ordinal21; // fills a member ordinal: see OnLoginSuccess
-    private int ordinal22; // fills a member ordinal: see OnLoginSuccess
-    private int ordinal23; // fills a member ordinal: see OnLoginSuccess
-    private int ordinal24; // fills a member ordinal: see OnLoginSuccess
-    private int ordinal25; // fills a member ordinal: see OnLoginSuccess
-    private int ordinal26; // fills a member ordinal: see OnLoginSuccess
-    private int ordinal27; // fills a member ordinal: see OnLoginSuccess
-    private int ordinal28; // fills a member ordinal: see OnLoginSuccess
-    private int ordinal29; // fills a member ordinal: see OnLoginSuccess
-    private int ordinal30; // fills a member ordinal: see OnLoginSuccess
-    private int ordinal31; // fills a member ordinal: see OnLoginSuccess
-    private int ordinal32; // fills a member ordinal: see OnLoginSuccess
-    private int ordinal33; // fills a member ordinal: see OnLoginSuccess
-    private int ordinal34; // fills a member ordinal: see OnLoginSuccess
-    private int ordinal35; // fills a member ordinal: see OnLoginSuccess
+    private int ordinal11, ordinal12, ordinal13, ordinal14, ordinal15, ordinal16, ordinal17, ordinal18, ordinal19, ordinal20, ordinal21, ordinal22, ordinal23, ordinal24, ordinal25, ordinal26, ordinal27, ordinal28, ordinal29, ordinal30, ordinal31, ordinal32, ordinal33, ordinal34, ordinal35; // fills member ordinals: see OnLoginSuccess
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void OnLoginSuccess(global::PlayFab.ClientModels.LoginResult result) { static bool IsPlayFab(string id) { return default; } }
-    private int ordinal37; // fills a member ordinal: see RetryLoginAfterDelay
-    private int ordinal38; // fills a member ordinal: see RetryLoginAfterDelay
+    private int ordinal37, ordinal38; // fills member ordinals: see RetryLoginAfterDelay
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void RetryLoginAfterDelay(float delay) { global::System.Collections.IEnumerator DelayThenLoginCoroutine(float delay) { _ = this; return default; } }
 }
@@ -3718,11 +3670,7 @@ public class SaveCollection
     public void Sort() { }
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void SetNeedsSort() { }
-    private int ordinal9; // fills a member ordinal: see Reload
-    private int ordinal10; // fills a member ordinal: see Reload
-    private int ordinal11; // fills a member ordinal: see Reload
-    private int ordinal12; // fills a member ordinal: see Reload
-    private int ordinal13; // fills a member ordinal: see Reload
+    private int ordinal9, ordinal10, ordinal11, ordinal12, ordinal13; // fills member ordinals: see Reload
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void Reload() { static bool GetAllFilesInSource(global::SaveDataType dataType, global::FileHelpers.FileSource source, ref global::System.Collections.Generic.List<string> listToAddTo) { return default; } static global::FileHelpers.FileSource SourceByIndexAndEntryCount(int cloudEntries, int localEntries, int i) { return default; } }
 }
@@ -5550,60 +5498,24 @@ public class ZPlayFabMatchmaking
     public enum State
     {
     }
-    private int ordinal55; // fills a member ordinal: see RefreshLobby
-    private int ordinal56; // fills a member ordinal: see RefreshLobby
-    private int ordinal57; // fills a member ordinal: see RefreshLobby
-    private int ordinal58; // fills a member ordinal: see RefreshLobby
-    private int ordinal59; // fills a member ordinal: see RefreshLobby
-    private int ordinal60; // fills a member ordinal: see RefreshLobby
-    private int ordinal61; // fills a member ordinal: see RefreshLobby
-    private int ordinal62; // fills a member ordinal: see RefreshLobby
-    private int ordinal63; // fills a member ordinal: see RefreshLobby
-    private int ordinal64; // fills a member ordinal: see RefreshLobby
-    private int ordinal65; // fills a member ordinal: see RefreshLobby
-    private int ordinal66; // fills a member ordinal: see RefreshLobby
-    private int ordinal67; // fills a member ordinal: see RefreshLobby
-    private int ordinal68; // fills a member ordinal: see RefreshLobby
-    private int ordinal69; // fills a member ordinal: see RefreshLobby
-    private int ordinal70; // fills a member ordinal: see RefreshLobby
-    private int ordinal71; // fills a member ordinal: see RefreshLobby
+    private int ordinal55, ordinal56, ordinal57, ordinal58, ordinal59, ordinal60, ordinal61, ordinal62, ordinal63, ordinal64, ordinal65, ordinal66, ordinal67, ordinal68, ordinal69, ordinal70, ordinal71; // fills member ordinals: see RefreshLobby
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void RefreshLobby(float deltaTime) { System.Action<global::PlayFab.Party.LobbyEmptyResult> lambda0 = (result) => { _ = this; }; }
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void OnRefreshFailed(global::PlayFab.PlayFabError err) { System.Action<global::PlayFab.Party.CreateLobbyResult> lambda0 = (result) => { _ = this; }; System.Action<global::PlayFab.PlayFabError> lambda1 = (err) => { _ = this; }; }
-    private int ordinal74; // fills a member ordinal: see OnNetworkJoined
-    private int ordinal75; // fills a member ordinal: see OnNetworkJoined
-    private int ordinal76; // fills a member ordinal: see OnNetworkJoined
-    private int ordinal77; // fills a member ordinal: see OnNetworkJoined
-    private int ordinal78; // fills a member ordinal: see OnNetworkJoined
-    private int ordinal79; // fills a member ordinal: see OnNetworkJoined
-    private int ordinal80; // fills a member ordinal: see OnNetworkJoined
-    private int ordinal81; // fills a member ordinal: see OnNetworkJoined
+    private int ordinal74, ordinal75, ordinal76, ordinal77, ordinal78, ordinal79, ordinal80, ordinal81; // fills member ordinals: see OnNetworkJoined
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void OnNetworkJoined(object sender, string networkId) { System.Action<global::PlayFab.PlayFabError> lambda0 = (error) => { _ = this; }; }
-    private int ordinal83; // fills a member ordinal: see RegenerateLobbyJoinCode
-    private int ordinal84; // fills a member ordinal: see RegenerateLobbyJoinCode
-    private int ordinal85; // fills a member ordinal: see RegenerateLobbyJoinCode
-    private int ordinal86; // fills a member ordinal: see RegenerateLobbyJoinCode
-    private int ordinal87; // fills a member ordinal: see RegenerateLobbyJoinCode
+    private int ordinal83, ordinal84, ordinal85, ordinal86, ordinal87; // fills member ordinals: see RegenerateLobbyJoinCode
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void RegenerateLobbyJoinCode() { System.Action<global::PlayFab.PlayFabError> lambda0 = (error) => { _ = this; }; }
-    private int ordinal89; // fills a member ordinal: see CheckJoinCodeIsUnique
+    private int ordinal89; // fills member ordinals: see CheckJoinCodeIsUnique
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void CheckJoinCodeIsUnique() { System.Action<global::PlayFab.PlayFabError> lambda0 = (error) => { _ = this; }; }
-    private int ordinal91; // fills a member ordinal: see ActivateSession
-    private int ordinal92; // fills a member ordinal: see ActivateSession
+    private int ordinal91, ordinal92; // fills member ordinals: see ActivateSession
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void ActivateSession() { System.Action<global::PlayFab.PlayFabError> lambda0 = (error) => { _ = this; }; }
-    private int ordinal94; // fills a member ordinal: see OnNetworkChanged
-    private int ordinal95; // fills a member ordinal: see OnNetworkChanged
-    private int ordinal96; // fills a member ordinal: see OnNetworkChanged
-    private int ordinal97; // fills a member ordinal: see OnNetworkChanged
-    private int ordinal98; // fills a member ordinal: see OnNetworkChanged
-    private int ordinal99; // fills a member ordinal: see OnNetworkChanged
-    private int ordinal100; // fills a member ordinal: see OnNetworkChanged
-    private int ordinal101; // fills a member ordinal: see OnNetworkChanged
-    private int ordinal102; // fills a member ordinal: see OnNetworkChanged
+    private int ordinal94, ordinal95, ordinal96, ordinal97, ordinal98, ordinal99, ordinal100, ordinal101, ordinal102; // fills member ordinals: see OnNetworkChanged
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void OnNetworkChanged(object sender, string newNetworkId) { System.Action<global::PlayFab.Party.LobbyEmptyResult> lambda0 = (result) => { _ = this; }; }
 }

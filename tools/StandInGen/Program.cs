@@ -454,7 +454,13 @@ namespace Gen
             foreach (var h in byOrd)
             {
                 while (order.Count < want[h.Host] && pi < plain.Count) order.Add(plain[pi++]);
-                while (order.Count < want[h.Host]) order.Add($"private int ordinal{order.Count}; // fills a member ordinal: see {h.Host}");
+                if (order.Count < want[h.Host])
+                {
+                    // each field counts as a member, so that the host gets the ordinal in its compiler-made names
+                    var pads = Enumerable.Range(order.Count, want[h.Host] - order.Count).ToList();
+                    order.Add($"private int {string.Join(", ", pads.Select(i => "ordinal" + i))}; // fills member ordinals: see {h.Host}");
+                    order.AddRange(pads.Skip(1).Select(_ => ""));
+                }
                 if (order.Count != want[h.Host]) Console.WriteLine($"ORDINAL clash in {n.FullName} for {h.Host}");
                 var body = new StringBuilder();
                 var list = hosts[h.Host].Select(m => (m, mm: made.Match(m.Name))).OrderBy(x => int.Parse(x.mm.Groups[5].Value)).ToList();
@@ -476,7 +482,7 @@ namespace Gen
                 order.Add(h.Text.Replace("{0}", body.ToString()));
             }
             while (pi < plain.Count) order.Add(plain[pi++]);
-            foreach (var text in order)
+            foreach (var text in order.Where(t => t != ""))
             {
                 if (text.StartsWith("public") && !text.StartsWith("public class") && !text.StartsWith("public struct") && !text.StartsWith("public enum") && !text.StartsWith("public delegate") || text.StartsWith("private void"))
                     sb.Append(ind).Append("    [MethodImpl(MethodImplOptions.NoInlining)]\n");

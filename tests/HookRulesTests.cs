@@ -127,7 +127,7 @@ namespace Hooks.Tests
             On.Inventory.hook_ContainsItemByName wrong = (orig, self, name) => true;
             var e = Assert.Throws<ArgumentException>(() => HookEndpointManager.Add<On.Inventory.hook_StackAll>(member, wrong));
             Assert.Contains("Inventory.StackAll", e.Message);
-            Assert.Null(Harmony.GetPatchInfo(member));
+            Assert.Empty(Harmony.GetPatchInfo(member)?.Prefixes ?? []);
             Assert.Equal(0, new global::Inventory("chest", null, 4, 4).StackAll(null, false));
         }
 

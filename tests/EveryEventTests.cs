@@ -32,8 +32,8 @@ namespace Hooks.Tests
             int count = 0;
             foreach (var ev in Events())
             {
-                count++;
                 if (OnDelegateType(ev) || ev.Name == "cctor") continue; // can't attach (README)
+                count++;
                 try { Check(ev); }
                 catch (Exception e)
                 {
@@ -41,6 +41,7 @@ namespace Hooks.Tests
                     failures.Add($"{ev.DeclaringType.FullName}.{ev.Name}: {inner.GetType().Name}: {inner.Message}");
                 }
             }
+            Assert.True(count > 0, "no event was found");
             Assert.True(failures.Count == 0, $"{failures.Count} of {count} events failed:\n" + string.Join("\n", failures));
         }
 

@@ -52,7 +52,7 @@ namespace Hooks.Tests
             var hook = ev.EventHandlerType == typeof(ILContext.Manipulator)
                 ? ev.DeclaringType.Assembly.GetType("On" + ev.DeclaringType.FullName.Substring(2) + "+hook_" + ev.Name)
                 : ev.EventHandlerType;
-            var self = hook?.GetMethod("Invoke").GetParameters().Skip(1).FirstOrDefault()?.ParameterType;
+            var self = hook?.GetMethod("Invoke").GetParameters().Skip(1).FirstOrDefault(p => p.Name == "self")?.ParameterType;
             return self != null && (self == typeof(MulticastDelegate) || self.IsSubclassOf(typeof(MulticastDelegate)));
         }
 
